@@ -22,7 +22,7 @@ public class TCPlugin
 		if (Application.platform != RuntimePlatform.Android) {
 			return;
 		}
-		AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
+		using AndroidJavaClass jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
 		AndroidJavaObject curActivity = jc.GetStatic<AndroidJavaObject> ("currentActivity");
 
 		AndroidJavaClass pluginClass = new AndroidJavaClass(pluginClassName);

@@ -11,14 +11,13 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static RuntimePlatform platform;
-		// The player starting a scene.
 		static void Main (string[] args)
 		{
 			platform = Enum.Parse<RuntimePlatform>(args[0]);
 			typeof(TCManager).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new TCManager(), null);
 		}
 	}
-	public class AndroidJavaObject (string name)
+	public class AndroidJavaObject (string name) : IDisposable
 	{
 		public T GetStatic<T> (string field) => (T)(object)new AndroidJavaObject(name + "." + field);
 		public void Call (string method, object arg)
@@ -28,6 +27,7 @@ namespace UnityEngine
 		}
 		public void CallStatic (string method, object arg) => Call(method, arg);
 		public override string ToString () => name;
+		public void Dispose () { }
 	}
 	public class AndroidJavaClass (string name) : AndroidJavaObject(name) { }
 }
